@@ -1,0 +1,36 @@
+using UserManagement.Domain.Entities;
+using System;
+
+
+namespace UserManagement.Domain.Entities.Common
+{
+    public class DayOfWeek : BaseEntity
+    {
+   
+        public int SeqNo { get; set; }
+        public Guid? LingoNameId { get; set; }
+        public LingoName? LingoName { get; set; }
+        /// <summary>
+        /// No range is enforced, so the day number starts at zero unless a value is assigned.
+        /// </summary>
+        public int DayNumber { get; set; }
+        public string? ExtendedDataRecord { get; set; }
+        public string? UiColor { get; set; }
+        public string? UiTextColor { get; set; }
+        public Guid? IConBuilderId { get; set; }
+        public IConBuilder? IConBuilder { get; set; }
+        public Guid? RoleTypeId { get; set; }
+        public RoleType? RoleType { get; set; }
+        public bool? IsApproved { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+        public bool IsDelete { get; set; }
+        /// <summary>
+        /// Default key 148242 starts the calendar series that continues with DayOfYear 148243.
+        /// </summary>
+        public int ConsentKey { get; set; } = 148242;
+
+    }
+
+}

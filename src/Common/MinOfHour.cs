@@ -1,0 +1,37 @@
+using UserManagement.Domain.Entities;
+using System;
+
+
+namespace UserManagement.Domain.Entities.Common
+{
+    public class MinOfHour : BaseEntity
+    {
+   
+        public int SeqNo { get; set; }
+        public Guid? LingoNameId { get; set; }
+        public LingoName? LingoName { get; set; }
+        public int MinuteNumber { get; set; }
+        /// <summary>
+        /// Holds a second number alongside the minute number; neither is range-checked.
+        /// </summary>
+        public int SecondNumber { get; set; }
+        public string? ExtendedDataRecord { get; set; }
+        public string? UiColor { get; set; }
+        public string? UiTextColor { get; set; }
+        public Guid? IConBuilderId { get; set; }
+        public IConBuilder? IConBuilder { get; set; }
+        public Guid? RoleTypeId { get; set; }
+        public RoleType? RoleType { get; set; }
+        public bool? IsApproved { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+        public bool IsDelete { get; set; }
+        /// <summary>
+        /// Default key 148245 continues the calendar series.
+        /// </summary>
+        public int ConsentKey { get; set; } = 148245;
+
+    }
+
+}

@@ -7,7 +7,7 @@ namespace UserManagement.Domain.Entities
     /// <summary>
     /// Extra stored fields are ignored, so documents with unknown fields still load.
     /// </summary>
-    [BsonIgnoreExtraElements]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public abstract class BaseEntity: IBaseDocument
     {
         /// <summary>

@@ -22,6 +22,9 @@ namespace Data.Sql
         public bool Is2FARequired { get; set; }
         public ProfileModel Profile { get; set; }
     }
+    public class ProfileModel
+    {
+    }
     public class VerificationModel
     {
         public string LoginMobile { get; set; }

@@ -35,6 +35,8 @@ namespace UserManagement.Domain.Tests
             Assert.Null(user.FindProperty(nameof(User.CorrelationId)));
             Assert.Null(user.FindProperty(nameof(User.Version)));
             Assert.Null(user.FindProperty(nameof(User.CurrentState)));
+            Assert.True(user.FindProperty(nameof(User.MiddleName)).IsNullable);
+            Assert.True(user.FindProperty(nameof(User.NameDetail)).IsNullable);
         }
     }
 }

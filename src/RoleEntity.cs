@@ -6,7 +6,7 @@ namespace UserManagement.Domain.Entities
 {
     public class RoleEntity : BaseEntity
     {
-        public int ConsentKey { get; private set; }
+        public int ConsentKey { get; set; }
 
         public string Name { get; set; }
         public int EntityConsentKey { get; set; }

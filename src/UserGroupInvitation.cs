@@ -20,7 +20,7 @@ namespace UserManagement.Domain.Entities
         public Guid? UserId { get; set; }
         public User User { get; set; }
         public Guid? InviteeUserId { get; set; }
-        public Guid? InviteeUser { get; set; }
+        public User InviteeUser { get; set; }
         /// <summary>
         /// CommStatus and Status are separate references and can be set independently of each
         /// other.

@@ -11,6 +11,7 @@ namespace UserManagement.Domain.Tests
             public DbSet<User> Users { get; set; }
             public DbSet<Entity> Entities { get; set; }
             public DbSet<RoleEntity> RoleEntities { get; set; }
+            public DbSet<UserGroupInvitation> UserGroupInvitations { get; set; }
 
             protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
             {
@@ -37,6 +38,10 @@ namespace UserManagement.Domain.Tests
             Assert.Null(user.FindProperty(nameof(User.CurrentState)));
             Assert.True(user.FindProperty(nameof(User.MiddleName)).IsNullable);
             Assert.True(user.FindProperty(nameof(User.NameDetail)).IsNullable);
+
+            var invitee = model.FindEntityType(typeof(UserGroupInvitation)).FindNavigation(nameof(UserGroupInvitation.InviteeUser));
+            Assert.Equal(typeof(User), invitee.TargetEntityType.ClrType);
+            Assert.Equal(nameof(UserGroupInvitation.InviteeUserId), Assert.Single(invitee.ForeignKey.Properties).Name);
         }
     }
 }

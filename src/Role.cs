@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using CommonEntitiy = UserManagement.Domain.Entities.Common;
+using CommonEntity = UserManagement.Domain.Entities.Common;
 
 namespace UserManagement.Domain.Entities
 {
@@ -26,10 +26,10 @@ namespace UserManagement.Domain.Entities
         public string? UiTextColor { get; set; }
 
         public Guid? IConBuilderId { get; set; }
-        public CommonEntitiy.IConBuilder? IConBuilder { get; set; }
+        public CommonEntity.IConBuilder? IConBuilder { get; set; }
 
         public Guid? ApprovedByEmployeeId { get; set; }
-        public CommonEntitiy.Employee? ApprovedByEmployee { get; set; }
+        public CommonEntity.Employee? ApprovedByEmployee { get; set; }
 
         public Boolean? IsApproved { get; set; }
         public bool IsLock { get; set; }
@@ -43,12 +43,12 @@ namespace UserManagement.Domain.Entities
         public Boolean IsDownload { get; set; }
 
         public Guid? EnteredByEmployeeId { get; set; }
-        public CommonEntitiy.Employee EnteredByEmployee { get; set; }
+        public CommonEntity.Employee EnteredByEmployee { get; set; }
 
         public DateTime EnteredDate { get; set; }
 
         public Guid? UpDatedByEmployeeId { get; set; }
-        public CommonEntitiy.Employee UpDatedByEmployee { get; set; }
+        public CommonEntity.Employee UpDatedByEmployee { get; set; }
 
         public DateTime UpdatedDate { get; set; }
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using UserManagement.Domain.Entities.Common;
-using UserManagement.Domain.Entities.Common;
 
 namespace UserManagement.Domain.Entities
 {
